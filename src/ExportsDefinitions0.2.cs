@@ -8,7 +8,7 @@ using System.ComponentModel.Composition.Primitives;
 /// This class represents cached metadata about the custom exports (ExportDefinition objects) of
 /// a catalog part. Each method returns a set of ExportDefinition objects for a catalog member.
 /// </summary>
-static class ExportsDefinitions0
+static partial class ExportsDefinitions0
 {
   /// <summary>
   /// Each method returns a fresh array on every call, so callers can't share or mutate a cached

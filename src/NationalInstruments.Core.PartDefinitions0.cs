@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Primitives;
-using Caching;
 /// <summary>
 /// Entries move in lockstep. Method names run from sh to ut, the numbers rise by one from 33555253,
 /// and the export routines run from arw to aui. The entry at position n, counting from 0, uses
@@ -9,7 +8,7 @@ using Caching;
 /// rest, a number gets paired with another entry's export routine, and nothing in this class would
 /// detect it. Each method is marked unsafe only because it takes a method's address.
 /// </summary>
-public static class PartDefinitions0
+public static partial class PartDefinitions0
 {
   /// <summary>
   /// Each method builds one catalog entry from three values: the number passed with "PartType" to

@@ -12,7 +12,7 @@ using NationalInstruments.Core;
 /// delegate per part, which is why every method is unsafe. The methods are independent, so their
 /// order in the file carries no meaning.
 /// </summary>
-public static class PartDefinitions0
+public static partial class PartDefinitions0
 {
 	/// <summary>
 	/// The second argument is IntPtr.Zero because this part supplies no imports method. Only the

@@ -16,35 +16,35 @@ public static partial class PartDefinitions0
 		=> CachingStub0.CreatePartDefinition(
 			StandardDictionaryGeneratorStub.b("PartType", 33556308), 
 			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)&ImportsDefinitions0.bcd,
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ayi
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetExecutionServiceFactoryExports
 			); 
 	
 	public static unsafe ComposablePartDefinition yu()
 		=> CachingStub0.CreatePartDefinition(
 			StandardDictionaryGeneratorStub.b("PartType", 33556313),
 			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)&ImportsDefinitions0.bce,
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ayj
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetUdrDefinitionCompilerServiceFactoryExports
 			); 
 
 	public static unsafe ComposablePartDefinition yv()
 		=> CachingStub0.CreatePartDefinition(
 			StandardDictionaryGeneratorStub.b("PartType", 33556315),
 			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)&ImportsDefinitions0.bcf,
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ayk
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetUdrClassCompilerServiceFactoryExports
 			); 
 
 	public static unsafe ComposablePartDefinition yw()
 		=> CachingStub0.CreatePartDefinition(
 			StandardDictionaryGeneratorStub.b("PartType", 33556319),
 			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)&ImportsDefinitions0.bcg,
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ayl
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetNodeOverloadsCacheExports
 			); 
 
 	public static unsafe ComposablePartDefinition yx()
 		=> CachingStub0.CreatePartDefinition(
 			StandardDictionaryGeneratorStub.b("PartType", 33556324),
 			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)&ImportsDefinitions0.bch,
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.aym
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetMyMocCompilerServiceFactoryExports
 			); 
 
 	/// <summary>
@@ -57,7 +57,7 @@ public static partial class PartDefinitions0
 				StandardDictionaryGeneratorStub.b("ExportIdentifier", "{6F52FB88-C5E4-47D0-8FFB-C1F407A84A93}"), 
 				"PartType", 33556327), 
 			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)&ImportsDefinitions0.bci,
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ayn
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetVirtualInstrumentCompilerServiceFactoryExports
 		); 
 
 	/// <summary>
@@ -70,14 +70,14 @@ public static partial class PartDefinitions0
 				StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), 
 				"PartType", 33556336), 
 			IntPtr.Zero, 
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ayo
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetActiveXVariantSerializerExports
 		); 
 
 	public static unsafe ComposablePartDefinition za()
 		=> CachingStub0.CreatePartDefinition(
 			StandardDictionaryGeneratorStub.b("PartType", 33556338),
 			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)&ImportsDefinitions0.bcj,
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ayp
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetActiveXHelpBrokerExports
 		); 
 
 	public static unsafe ComposablePartDefinition zb()
@@ -86,7 +86,7 @@ public static partial class PartDefinitions0
 				StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), 
 				"PartType", 33556339), 
 			IntPtr.Zero, 
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ayq
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetActiveXTypeKeywordProviderExports
 		); 
 	
 	public static unsafe ComposablePartDefinition zc()
@@ -95,7 +95,7 @@ public static partial class PartDefinitions0
 				StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), 
 				"PartType", 33556340), 
 			IntPtr.Zero, 
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ayr
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetActiveXTypeAssetProviderExports
 		); 
 
 	/// <summary>
@@ -106,13 +106,13 @@ public static partial class PartDefinitions0
 		=> CachingStub0.CreatePartDefinition(
 			StandardDictionaryGeneratorStub.b("PartType", 33556681), 
 			IntPtr.Zero, 
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ays
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetHostToDspCachedDependencyParserExports
 		); 
 
 	public static unsafe ComposablePartDefinition ze()
 		=> CachingStub0.CreatePartDefinition(
 			StandardDictionaryGeneratorStub.b("PartType", 33556805), 
 			IntPtr.Zero, 
-			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.ayt
+			(IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetFpgaToDspCachedDependencyParserExports
 		); 
 }

@@ -9,7 +9,7 @@ using System.ComponentModel.Composition.Primitives;
 /// exports. Passing method pointers instead of ready-made lists means the import and export lists
 /// are not built while this catalog entry is being created.
 /// </summary>
-public static class PartDefinitions0
+public static partial class PartDefinitions0
 {
     /// <summary>
     /// IntPtr.Zero in the imports slot is how a part with no imports is written in this file. Parts
