@@ -413,4 +413,262 @@ public static unsafe partial class PartDefinitions0
 		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555875);
 		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.awq);
 	}
+
+	public static ComposablePartDefinition xc()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555879);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.awr);
+	}
+
+	public static ComposablePartDefinition xd()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555880);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.aws);
+	}
+
+	public static ComposablePartDefinition xe()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555883);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.awt);
+	}
+
+	public static ComposablePartDefinition xf()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33555929);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.awu);
+	}
+
+	public static ComposablePartDefinition xg()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555930);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.awv);
+	}
+
+	public static ComposablePartDefinition xh()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555932);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.aww);
+	}
+
+	public static ComposablePartDefinition xi()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33555934);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.awx);
+	}
+
+	public static ComposablePartDefinition xj()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555938);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.awy);
+	}
+
+	public static ComposablePartDefinition xk()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555943);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.awz);
+	}
+
+	public static ComposablePartDefinition xl()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555959);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axa);
+	}
+
+	public static ComposablePartDefinition xm()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555961);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axb);
+	}
+
+	public static ComposablePartDefinition xn()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33555967);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axc);
+	}
+
+	public static ComposablePartDefinition xo()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33555968);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axd);
+	}
+
+	public static ComposablePartDefinition xp()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555969);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axe);
+	}
+
+	public static ComposablePartDefinition xq()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555970);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axf);
+	}
+
+	public static ComposablePartDefinition xr()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33555971);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axg);
+	}
+
+	public static ComposablePartDefinition xs()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33555972);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axh);
+	}
+
+	public static ComposablePartDefinition xt()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33555973);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axi);
+	}
+
+	public static ComposablePartDefinition xu()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33555974);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axj);
+	}
+
+	public static ComposablePartDefinition xv()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33555975);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axk);
+	}
+
+	public static ComposablePartDefinition xw()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.NonShared), "PartType", 33555978);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axl);
+	}
+
+	public static ComposablePartDefinition xx()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.NonShared), "PartType", 33556052);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axm);
+	}
+
+	public static ComposablePartDefinition xy()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556145);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axn);
+	}
+
+	public static ComposablePartDefinition xz()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556156);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axo);
+	}
+
+	public static ComposablePartDefinition ya()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556158);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axp);
+	}
+
+	public static ComposablePartDefinition yb()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.NonShared), "PartType", 33556161);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axq);
+	}
+
+	public static ComposablePartDefinition yc()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33556188);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axr);
+	}
+
+	public static ComposablePartDefinition yd()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33556189);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axs);
+	}
+
+	public static ComposablePartDefinition ye()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33556190);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axt);
+	}
+
+	public static ComposablePartDefinition yf()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33556191);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axu);
+	}
+
+	public static ComposablePartDefinition yg()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33556217);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axv);
+	}
+
+	public static ComposablePartDefinition yh()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556218);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axw);
+	}
+
+	public static ComposablePartDefinition yi()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556222);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axx);
+	}
+
+	public static ComposablePartDefinition yj()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556223);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.axy);
+	}
+
+	public static ComposablePartDefinition yk()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33556224);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetDiagramPaletteLoaderExports);
+	}
+
+	public static ComposablePartDefinition yl()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556225);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetVIDiagramPresentationResourcesExports);
+	}
+
+	public static ComposablePartDefinition ym()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556285);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetVIDiagramViewModelsExports);
+	}
+
+	public static ComposablePartDefinition yn()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.NonShared), "PartType", 33556290);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetTestPanelViewModelsExports);
+	}
+
+	public static ComposablePartDefinition yo()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556293);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetTestPanelDocumentTypeExports);
+	}
+
+	public static ComposablePartDefinition yp()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.NonShared), "PartType", 33556294);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetTestPanelDocumentExports);
+	}
+
+	public static ComposablePartDefinition yq()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556295);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetDebugServiceFactoryExports);
+	}
+
+	public static ComposablePartDefinition yr()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556298);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetTargetTypeSerializerFactoryExports);
+	}
+
+	public static ComposablePartDefinition ys()
+	{
+		IDictionary<string, object> metadata = StandardDictionaryGeneratorStub.b("PartType", 33556301);
+		return CachingStub0.CreatePartDefinition(metadata, IntPtr.Zero, (nint)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.GetMenuDefinitionCompilerServiceFactoryExports);
+	}
 }

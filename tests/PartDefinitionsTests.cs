@@ -5,6 +5,7 @@ using System.ComponentModel.Composition.Primitives;
 using System.ComponentModel.Composition.ReflectionModel;
 using System.Linq;
 using System.Reflection;
+using NationalInstruments.Shell;
 using Xunit;
 using ShellParts = NationalInstruments.LabVIEW.VI.Shell.PartDefinitions0;
 
@@ -64,5 +65,18 @@ public class PartDefinitionsTests
         Assert.Empty(part.ExportDefinitions);
         Assert.Empty(part.ExportDefinitions);
         Assert.Same(part, Assert.Single(received));
+    }
+
+    [Fact]
+    public void DocumentTypePartKeepsItsMetadataExactly()
+    {
+        ExportDefinition export = Assert.Single(PartDefinitions0.yi().ExportDefinitions);
+
+        Assert.Equal("NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", export.ContractName);
+        Assert.Equal(".gvi", export.Metadata["FileExtension"]);
+        Assert.Equal(34, export.Metadata.Count);
+        Assert.Equal(UserAddableState.Enabled, export.Metadata["UserAddable"]);
+        Assert.True(export.Metadata.ContainsKey("CreateNewCommandParent"));
+        Assert.Null(export.Metadata["CreateNewCommandParent"]);
     }
 }
