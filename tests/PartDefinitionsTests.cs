@@ -53,18 +53,21 @@ public class PartDefinitionsTests
     }
 
     [Fact]
-    public void ExportsRoutineRunsOnceOnFirstReadWithItsOwnDefinition()
+    public void RoutinesRunOnceOnFirstReadWithTheirOwnDefinition()
     {
         var received = new List<ComposablePartDefinition>();
         ComposablePartDefinition part = CachingStub0.CreatePartDefinition(
             new Dictionary<string, object> { { "PartType", 1 } },
-            null,
+            p => { received.Add(p); return new ImportDefinition[0]; },
             p => { received.Add(p); return new ExportDefinition[0]; });
 
         Assert.Empty(received);
         Assert.Empty(part.ExportDefinitions);
         Assert.Empty(part.ExportDefinitions);
         Assert.Same(part, Assert.Single(received));
+        Assert.Empty(part.ImportDefinitions);
+        Assert.Empty(part.ImportDefinitions);
+        Assert.Equal(new[] { part, part }, received);
     }
 
     [Fact]
@@ -79,4 +82,21 @@ public class PartDefinitionsTests
         Assert.True(export.Metadata.ContainsKey("CreateNewCommandParent"));
         Assert.Null(export.Metadata["CreateNewCommandParent"]);
     }
+
+    [Fact]
+    public void CreatingAPartResolvesItsTokensInThePartModule()
+    {
+        CachingStub0.PartModule = typeof(CreatedPart).Module;
+        int token = typeof(CreatedPart).MetadataToken;
+        ComposablePartDefinition definition = CachingStub0.CreatePartDefinition(
+            new Dictionary<string, object> { { "PartType", token } },
+            null,
+            p => new[] { CachingStub0.CreateExportDefinition(p, new Dictionary<string, object> { { "ContractName", "Created" }, { "Metadata", new Dictionary<string, object>() }, { "Accessors", token } }) });
+
+        ComposablePart part = definition.CreatePart();
+
+        Assert.IsType<CreatedPart>(part.GetExportedValue(Assert.Single(definition.ExportDefinitions)));
+    }
 }
+
+public class CreatedPart { }
