@@ -1,8 +1,12 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using NationalInstruments.Core;
 using Xunit;
 
 public class CatalogTests
@@ -20,6 +24,9 @@ public class CatalogTests
             Assert.NotNull(part.Metadata);
             Assert.All(part.ExportDefinitions, export => Assert.NotNull(export.Metadata));
         }
+        List<object> readiness = parts.Where(part => part.Metadata.ContainsKey("CodeReadiness")).Select(part => part.Metadata["CodeReadiness"]).ToList();
+        Assert.Equal(3, readiness.Count);
+        Assert.Equal(2, readiness.Count(value => value.Equals(CodeReadiness.PlatformFramework)));
     }
 
     [Fact]
@@ -42,5 +49,24 @@ public class CatalogTests
         Assert.Empty(container.GetExports(Import(CreationPolicy.NonShared)));
         Export export = Assert.Single(container.GetExports(Import(CreationPolicy.Any)));
         Assert.Equal(CreationPolicy.Shared, export.Metadata["System.ComponentModel.Composition.CreationPolicy"]);
+    }
+
+    [Fact]
+    public void ExampleKeepsExportsWhoseMetadataEqualsOrHoldsEveryValue()
+    {
+        TextWriter console = Console.Out;
+        var output = new StringWriter();
+        Console.SetOut(output);
+        try
+        {
+            object code = Assembly.Load("Example").EntryPoint.Invoke(null, new object[] { new[] { "NationalInstruments.SourceModel.IPaletteLoader", "PaletteIdentifier=Diagram", "BindsToKeywords=SCL" } });
+
+            Assert.Equal(0, code);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        Assert.EndsWith(Environment.NewLine + "4 found" + Environment.NewLine, output.ToString());
     }
 }
