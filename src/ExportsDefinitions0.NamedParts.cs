@@ -28,8 +28,8 @@ internal static partial class ExportsDefinitions0
                     "PaletteIdentifier", "Diagram",
                     "BindsToKeywords", new string[] { "NativeTarget", "SCL" },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.IPaletteLoader",
-                    "System.ComponentModel.Composition.CreationPolicy", (object)CreationPolicy.Shared),
-                "Accessors", (object)33556224))
+                    "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared),
+                "Accessors", 33556224))
         };
     }
 
@@ -47,7 +47,7 @@ internal static partial class ExportsDefinitions0
                     "DictionaryType", "NationalInstruments.VI.Design.VIDiagramControl",
                     "PresentationTypes", null,
                     "ExportTypeIdentity", "NationalInstruments.Shell.IProvidePresentationResources"),
-                "Accessors", (object)33556225))
+                "Accessors", 33556225))
         };
     }
 
@@ -66,7 +66,7 @@ internal static partial class ExportsDefinitions0
                     "PresentationTypes", "",
                     "BindsToKeywords", new string[] { "UserSettings" },
                     "ExportTypeIdentity", "NationalInstruments.Shell.IProvideViewModels"),
-                "Accessors", (object)33556285))
+                "Accessors", 33556285))
         };
     }
 
@@ -85,16 +85,16 @@ internal static partial class ExportsDefinitions0
                     "DiagramType", "NationalInstruments.VI.Design.TestPanel.TestPanelDiagramControl",
                     "PresentationTypes", "",
                     "ExportTypeIdentity", "NationalInstruments.Shell.IProvideViewModels",
-                    "System.ComponentModel.Composition.CreationPolicy", (object)CreationPolicy.NonShared),
-                "Accessors", (object)33556290)),
+                    "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.NonShared),
+                "Accessors", 33556290)),
             CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(
                 "ContractName", "NationalInstruments.Shell.IProvideViewModels",
                 "Metadata", StandardDictionaryGeneratorStub.e(
                     "DiagramType", "NationalInstruments.VI.Design.TestPanel.TestPanelDiagramControl",
                     "PresentationTypes", "",
                     "ExportTypeIdentity", "NationalInstruments.Shell.IProvideViewModels",
-                    "System.ComponentModel.Composition.CreationPolicy", (object)CreationPolicy.NonShared),
-                "Accessors", (object)33556290))
+                    "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.NonShared),
+                "Accessors", 33556290))
         };
     }
 
@@ -154,7 +154,7 @@ internal static partial class ExportsDefinitions0
             CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d(
                 "ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey",
                 "Metadata", metadata,
-                "Accessors", (object)33556293))
+                "Accessors", 33556293))
         };
     }
 
@@ -170,8 +170,8 @@ internal static partial class ExportsDefinitions0
                 "ContractName", "NationalInstruments.VI.Design.TestPanel.TestPanelVIDocument",
                 "Metadata", StandardDictionaryGeneratorStub.c(
                     "ExportTypeIdentity", "NationalInstruments.VI.Design.TestPanel.TestPanelVIDocument",
-                    "System.ComponentModel.Composition.CreationPolicy", (object)CreationPolicy.NonShared),
-                "Accessors", (object)33556294))
+                    "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.NonShared),
+                "Accessors", 33556294))
         };
     }
 
@@ -192,7 +192,7 @@ internal static partial class ExportsDefinitions0
                     "BindsToModelDefinitionType", new string[] { "NationalInstruments.LabVIEW.VI.Modeling.VirtualInstrument" },
                     "ImmediateBind", new bool[] { true },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),
-                "Accessors", (object)33556295))
+                "Accessors", 33556295))
         };
     }
 
@@ -211,7 +211,7 @@ internal static partial class ExportsDefinitions0
                     "ProvidedInterface", new string[] { "NationalInstruments.DataTypes.ITargetTypeSerializer" },
                     "BindsToModelDefinitionType", new string[] { "NationalInstruments.LabVIEW.VI.Modeling.VirtualInstrument", "NationalInstruments.MocCommon.Modeling.TypeDefinition" },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),
-                "Accessors", (object)33556298))
+                "Accessors", 33556298))
         };
     }
 
@@ -230,7 +230,7 @@ internal static partial class ExportsDefinitions0
                     "BindsToKeywords", new string[] { "NationalInstruments.PanelCommon.SourceModel.MenuDefinition.Moc" },
                     "ImmediateBind", new bool[] { true },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),
-                "Accessors", (object)33556301))
+                "Accessors", 33556301))
         };
     }
 
@@ -250,7 +250,7 @@ internal static partial class ExportsDefinitions0
                     "BindsToModelDefinitionType", new string[] { "NationalInstruments.LabVIEW.VI.Modeling.VirtualInstrument" },
                     "ImmediateBind", new bool[] { true },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),
-                "Accessors", (object)33556308))
+                "Accessors", 33556308))
         };
     }
 
@@ -270,7 +270,7 @@ internal static partial class ExportsDefinitions0
                     "BindsToModelDefinitionType", new string[] { "{http://www.ni.com/LabVIEW.VI}UdrDefinition" },
                     "ImmediateBind", new bool[] { true },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),
-                "Accessors", (object)33556313))
+                "Accessors", 33556313))
         };
     }
 
@@ -290,7 +290,7 @@ internal static partial class ExportsDefinitions0
                     "BindsToModelDefinitionType", new string[] { "NationalInstruments.VI.SourceModel.UdrClass" },
                     "ImmediateBind", new bool[] { true },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),
-                "Accessors", (object)33556315))
+                "Accessors", 33556315))
         };
     }
 
@@ -306,7 +306,7 @@ internal static partial class ExportsDefinitions0
                 "ContractName", "NationalInstruments.VI.Compiler.NodeOverloadsCache",
                 "Metadata", StandardDictionaryGeneratorStub.b(
                     "ExportTypeIdentity", "NationalInstruments.VI.Compiler.NodeOverloadsCache"),
-                "Accessors", (object)33556319))
+                "Accessors", 33556319))
         };
     }
 
@@ -325,7 +325,7 @@ internal static partial class ExportsDefinitions0
                     "BindsToKeywords", new string[] { "NationalInstruments.MyMoc" },
                     "ImmediateBind", new bool[] { true },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),
-                "Accessors", (object)33556324))
+                "Accessors", 33556324))
         };
     }
 
@@ -345,7 +345,7 @@ internal static partial class ExportsDefinitions0
                     "BindsToKeywords", new string[] { "NationalInstruments.LabVIEW.VI.Modeling.VirtualInstrument.Moc" },
                     "ImmediateBind", new bool[] { true },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),
-                "Accessors", (object)33556327))
+                "Accessors", 33556327))
         };
     }
 
@@ -364,8 +364,8 @@ internal static partial class ExportsDefinitions0
                     "ProvidedInterface", new string[] { "NationalInstruments.SourceModel.Persistence.ICustomDataValueSerializer" },
                     "RequiredKeywords", new string[] { "NI.NativeTarget.ActiveX.Variant.Keyword" },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.ITypeServiceProvider",
-                    "System.ComponentModel.Composition.CreationPolicy", (object)CreationPolicy.Shared),
-                "Accessors", (object)33556336))
+                    "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared),
+                "Accessors", 33556336))
         };
     }
 
@@ -382,7 +382,7 @@ internal static partial class ExportsDefinitions0
                 "Metadata", StandardDictionaryGeneratorStub.c(
                     "Domain", "NI.VI.ActiveX",
                     "ExportTypeIdentity", "NationalInstruments.ContextualHelp.IHelpBroker"),
-                "Accessors", (object)33556338))
+                "Accessors", 33556338))
         };
     }
 
@@ -399,8 +399,8 @@ internal static partial class ExportsDefinitions0
                 "Metadata", StandardDictionaryGeneratorStub.d(
                     "RequiredKeywords", new string[] { "NI.ActiveX" },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.ITypeKeywordProvider",
-                    "System.ComponentModel.Composition.CreationPolicy", (object)CreationPolicy.Shared),
-                "Accessors", (object)33556339))
+                    "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared),
+                "Accessors", 33556339))
         };
     }
 
@@ -418,8 +418,8 @@ internal static partial class ExportsDefinitions0
                     "ProvidedInterface", new string[] { "NationalInstruments.SourceModel.ITypeAssetProvider" },
                     "RequiredKeywords", new string[] { "ActiveX" },
                     "ExportTypeIdentity", "NationalInstruments.SourceModel.ITypeServiceProvider",
-                    "System.ComponentModel.Composition.CreationPolicy", (object)CreationPolicy.Shared),
-                "Accessors", (object)33556340))
+                    "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared),
+                "Accessors", 33556340))
         };
     }
 
@@ -440,8 +440,8 @@ internal static partial class ExportsDefinitions0
                     "XmlLocalName", new string[] { "HostToDspCachedDependency" },
                     "XmlNamespace", new string[] { "http://www.ni.com/LabVIEW.VI" },
                     "ExportTypeIdentity", "NationalInstruments.VI.SourceModel.HostDspIntegrationNode+HostToDspCachedDependency(NationalInstruments.SourceModel.IElementCreateInfo)"),
-                "MembertType", (object)MemberTypes.Method,
-                "Accessors", (object)100687819))
+                "MembertType", MemberTypes.Method,
+                "Accessors", 100687819))
         };
     }
 
@@ -460,8 +460,8 @@ internal static partial class ExportsDefinitions0
                     "XmlLocalName", new string[] { "FpgaToDspCachedDependency" },
                     "XmlNamespace", new string[] { "http://www.ni.com/LabVIEW.VI" },
                     "ExportTypeIdentity", "NationalInstruments.VI.SourceModel.FpgaDspIntegrationNode+FpgaToDspCachedDependency(NationalInstruments.SourceModel.IElementCreateInfo)"),
-                "MembertType", (object)MemberTypes.Method,
-                "Accessors", (object)100688409))
+                "MembertType", MemberTypes.Method,
+                "Accessors", 100688409))
         };
     }
 }

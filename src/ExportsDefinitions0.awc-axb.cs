@@ -17,7 +17,7 @@ internal static partial class ExportsDefinitions0
         // ContractName and ExportTypeIdentity carry the same type name here, which is how a plain
         // typed import finds the export. The CreationPolicy entry is Shared, so the container
         // hands every importer a single instance.
-        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.ITemplateRepository", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.Dfir.ITemplateRepository", "System.ComponentModel.Composition.CreationPolicy", @CreationPolicy.Shared), "Accessors", 33555659))};
+        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.ITemplateRepository", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.Dfir.ITemplateRepository", "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "Accessors", 33555659))};
     }
 
     internal static IEnumerable<ExportDefinition> awd(ComposablePartDefinition part)
@@ -25,7 +25,7 @@ internal static partial class ExportsDefinitions0
         // All three exports share the same "Accessors" value, so they are served by the same
         // member of the part. Each contract still gets its own definition, so an import of any one
         // of the three type names finds this part.
-        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.NativeTarget.Runtime.IRefnumNativeExecutionJSONSerializerHelper", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.NativeTarget.Runtime.IRefnumNativeExecutionJSONSerializerHelper", "System.ComponentModel.Composition.CreationPolicy", @CreationPolicy.Shared), "Accessors", 33555674)), CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.VI.Dfir.UdrNativeExecutionHelper", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.VI.Dfir.UdrNativeExecutionHelper", "System.ComponentModel.Composition.CreationPolicy", @CreationPolicy.Shared), "Accessors", 33555674)), CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.NativeTarget.Runtime.IRefnumNativeDataTypeToNITypeExecutionHelper", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.NativeTarget.Runtime.IRefnumNativeDataTypeToNITypeExecutionHelper", "System.ComponentModel.Composition.CreationPolicy", @CreationPolicy.Shared), "Accessors", 33555674))};
+        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.NativeTarget.Runtime.IRefnumNativeExecutionJSONSerializerHelper", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.NativeTarget.Runtime.IRefnumNativeExecutionJSONSerializerHelper", "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "Accessors", 33555674)), CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.VI.Dfir.UdrNativeExecutionHelper", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.VI.Dfir.UdrNativeExecutionHelper", "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "Accessors", 33555674)), CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.NativeTarget.Runtime.IRefnumNativeDataTypeToNITypeExecutionHelper", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.NativeTarget.Runtime.IRefnumNativeDataTypeToNITypeExecutionHelper", "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "Accessors", 33555674))};
     }
 
     internal static IEnumerable<ExportDefinition> awe(ComposablePartDefinition part)
@@ -46,7 +46,7 @@ internal static partial class ExportsDefinitions0
         // The CreationPolicy entry is NonShared, so each import of this document type gets a fresh
         // instance rather than a shared one. Changing it to Shared would make every importer share
         // a single document.
-        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.VI.Design.NativeVIDocument", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.VI.Design.NativeVIDocument", "System.ComponentModel.Composition.CreationPolicy", @CreationPolicy.NonShared), "Accessors", 33555697))};
+        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.VI.Design.NativeVIDocument", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.VI.Design.NativeVIDocument", "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.NonShared), "Accessors", 33555697))};
     }
 
     internal static IEnumerable<ExportDefinition> awh(ComposablePartDefinition part)
@@ -104,7 +104,7 @@ internal static partial class ExportsDefinitions0
         // PresentationTypes is an empty string here, while aws stores null for the same key. Code
         // reading the two may treat "" and null differently, so the literal values must be kept as
         // they are.
-        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IProvideViewModels", "Metadata", StandardDictionaryGeneratorStub.e("DiagramType", "NationalInstruments.VI.Design.VIDiagramControl", "PresentationTypes", "", "ExportTypeIdentity", "NationalInstruments.Shell.IProvideViewModels", "System.ComponentModel.Composition.CreationPolicy", @CreationPolicy.NonShared), "Accessors", 33555844))};
+        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IProvideViewModels", "Metadata", StandardDictionaryGeneratorStub.e("DiagramType", "NationalInstruments.VI.Design.VIDiagramControl", "PresentationTypes", "", "ExportTypeIdentity", "NationalInstruments.Shell.IProvideViewModels", "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.NonShared), "Accessors", 33555844))};
     }
 
     internal static IEnumerable<ExportDefinition> awq(ComposablePartDefinition part)
@@ -134,7 +134,7 @@ internal static partial class ExportsDefinitions0
 
     internal static IEnumerable<ExportDefinition> awu(ComposablePartDefinition part)
     {
-        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.VI.Design.TestPanelHostProvider", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.VI.Design.TestPanelHostProvider", "System.ComponentModel.Composition.CreationPolicy", @CreationPolicy.Shared), "Accessors", 33555929))};
+        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.VI.Design.TestPanelHostProvider", "Metadata", StandardDictionaryGeneratorStub.c("ExportTypeIdentity", "NationalInstruments.VI.Design.TestPanelHostProvider", "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "Accessors", 33555929))};
     }
 
     /// <summary>
@@ -168,7 +168,7 @@ internal static partial class ExportsDefinitions0
             { "CommandLineArguments", "openDocument {0}" },
             { "AutoCreatesProject", false },
             { "CanEditInProject", true },
-            { "CanEditInProjectAtReadiness", @CodeReadiness.Tested },
+            { "CanEditInProjectAtReadiness", CodeReadiness.Tested },
             { "SmallImage", @"<?xml version=""1.0"" encoding=""utf-16""?>" + "\r\n" + @"<CachedImage Uri=""pack://application:,,,/NationalInstruments.Labview.VI;component/Resources/ModesDocument_16x16.png""><![CDATA[iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsQAAA7EAZUrDhsAAAD6SURBVDhPlZPREcFAGIQvRiHRAR1QCR69mDEKMCnAixePlKADStCBdBL7nbvzi4hkZ9Ymv9u9/+6fZKv1tnLO3cTieNijvTAICq4Kg4vw3gk+QDvPJBOxFE8KeXQNSh0o5C4u9TgSOUqnIHsEp8WVQso+QSkAs9VfQfxnYY+QWTXIxfHr0Qd9wI+xwUQnU8lORC/iRiSMWi4PnbkhPxY1IzsyIT+dUAPnoO+AFiO1eIGpE62/ov4OwgsEGLm8ucilYY6BmOmEtX4jO8Y2o61jpJMRU0qXpy5Ijq1iLMT6EXxdRtTDBqSPSvxrjGga31cnTcaIpoAen7dzT4WBgKaM1TxpAAAAAElFTkSuQmCC]]></CachedImage>" },
             { "LargeImage", "" },
             { "CreateNewSmallImage", @"<?xml version=""1.0"" encoding=""utf-16""?>" + "\r\n" + @"<CachedImage Uri=""pack://application:,,,/NationalInstruments.Labview.VI;component/Resources/ModesDocument_16x16.png""><![CDATA[iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsQAAA7EAZUrDhsAAAD6SURBVDhPlZPREcFAGIQvRiHRAR1QCR69mDEKMCnAixePlKADStCBdBL7nbvzi4hkZ9Ymv9u9/+6fZKv1tnLO3cTieNijvTAICq4Kg4vw3gk+QDvPJBOxFE8KeXQNSh0o5C4u9TgSOUqnIHsEp8WVQso+QSkAs9VfQfxnYY+QWTXIxfHr0Qd9wI+xwUQnU8lORC/iRiSMWi4PnbkhPxY1IzsyIT+dUAPnoO+AFiO1eIGpE62/ov4OwgsEGLm8ucilYY6BmOmEtX4jO8Y2o61jpJMRU0qXpy5Ijq1iLMT6EXxdRtTDBqSPSvxrjGga31cnTcaIpoAen7dzT4WBgKaM1TxpAAAAAElFTkSuQmCC]]></CachedImage>" },
@@ -178,8 +178,8 @@ internal static partial class ExportsDefinitions0
             { "PaletteImage", "" },
             { "PaletteImageResourcePath", null },
             { "UserCreatable", true },
-            { "UserAddable", @UserAddableState.NotSpecified },
-            { "UserCreatableAtReadiness", @CodeReadiness.Tested },
+            { "UserAddable", UserAddableState.NotSpecified },
+            { "UserCreatableAtReadiness", CodeReadiness.Tested },
             { "CreateNewCommandParent", null },
             { "ProvidesOverlayHelp", false },
             { "Localizable", true },
@@ -203,7 +203,7 @@ internal static partial class ExportsDefinitions0
     {
         // ImmediateBind is a one-element bool array, and ExcludedIfKeywords holds "NullTarget", so
         // this factory is skipped when that keyword applies. The exported type itself is Shared.
-        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.g("ProvidedInterface", new string[] {"NationalInstruments.SourceModel.IPaletteService", "NationalInstruments.SourceModel.Envoys.IImmediateBindService"}, "BindsToModelDefinitionType", new string[] {"NationalInstruments.VI.Design.VIModesPaletteDocumentType"}, "ExcludedIfKeywords", new string[] {"NullTarget"}, "ImmediateBind", new bool[] {true}, "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "System.ComponentModel.Composition.CreationPolicy", @CreationPolicy.Shared), "Accessors", 33555934))};
+        return new ExportDefinition[] {CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.g("ProvidedInterface", new string[] {"NationalInstruments.SourceModel.IPaletteService", "NationalInstruments.SourceModel.Envoys.IImmediateBindService"}, "BindsToModelDefinitionType", new string[] {"NationalInstruments.VI.Design.VIModesPaletteDocumentType"}, "ExcludedIfKeywords", new string[] {"NullTarget"}, "ImmediateBind", new bool[] {true}, "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "Accessors", 33555934))};
     }
 
     internal static IEnumerable<ExportDefinition> awy(ComposablePartDefinition part)
@@ -239,7 +239,7 @@ internal static partial class ExportsDefinitions0
             { "CommandLineArguments", "openDocument {0}" },
             { "AutoCreatesProject", false },
             { "CanEditInProject", true },
-            { "CanEditInProjectAtReadiness", @CodeReadiness.Tested },
+            { "CanEditInProjectAtReadiness", CodeReadiness.Tested },
             { "SmallImage", @"<?xml version=""1.0"" encoding=""utf-16""?>" + "\r\n" + @"<CachedImage Uri=""pack://application:,,,/NationalInstruments.LabVIEW.VI, Version=6.0.0.0, Culture=neutral, PublicKeyToken=2eaa5af0834e221d;component/Design/Presentation/Resources/ProtectedVIProjectItem_16x16.png""><![CDATA[iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsQAAA7EAZUrDhsAAADqSURBVDhPjZPBEQIhDEXBsQBKsATtwC3Fox70qFePnhy92IYdaAdagh24HbD/A8EdZIA3kyVkNp8QQFlrlbDe7mfBbUZTQGvN5C/mBvaEHW/XE8cqTmCzO8zhv3wo0iQ0CSNXTlnCHqiMRj+LCJQoCpUEujAKWaGWClKiECdTfhJk5TeMPht8ZgAwxsbe/fR3Ck7VhyJMTmMrGMWk6X1pC1w55QNj8gJGMVMSkLKFeB+wBW6FYk1NZGKHpPRUHNLEPoxjcjfR9QQnEB/Q+C3wKnPf7PAld4XHiUIUIPjBIDFXjaMqUONfQKkBz45gsW+uVK0AAAAASUVORK5CYII=]]></CachedImage>" },
             { "LargeImage", @"<?xml version=""1.0"" encoding=""utf-16""?>" + "\r\n" + @"<CachedImage Uri=""pack://application:,,,/NationalInstruments.LabVIEW.VI, Version=6.0.0.0, Culture=neutral, PublicKeyToken=2eaa5af0834e221d;component/Design/Presentation/Resources/ProtectedVIProjectItem_32x32.png""><![CDATA[iVBORw0KGgoAAAANSUhEUgAAACAAAAAgCAYAAABzenr0AAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsQAAA7EAZUrDhsAAAHdSURBVFhHxVdBTsJAFC2sNC7EE4g7VwZPYHsAE7t3wRFwpYkaILhwWU8gJu7xBuANjCfAG8AJ6nszTJ1SSqdlpr7k8fkT6H/982Y69eI4zvD2ftDaNO6CDX4o3D0MBwg98FAMeN4nOHh+6s9kah+JABTvIryKJAsK6UHIl0ztQRcwRzgWST7eQHaEv7UCXcDfXBRjCEYQspBpdTRXsSz64Byi6ZedULUDOn5A+uNDpuVQtQM66JsJbmAG+nLIHDYEKFyAU4gYg205VAwbU5AHI6Pa7MA6jIxaugO4owZjyY7lGtVlB3ToRu3IIYm6BCjQqBRxJdP6BRB80HGltJgUekDNeRHy/r8FAa49+48OpFDXKljHEmzjWos6OsBi3JQCMARfwC6LIzo34bK5d3R5cBr64BScgB0wOWG5FhDtt/0RIh3Puyf5PdmQXD4LiIB3jhg+Xp+JoqP3b+4BE+TCSy47MOQy4xdVfIXUAdeFAJ4bT1CcJ+wMICb1dLQpgCdnbi50uPGh1YYHcp90mO+t16QPdukA1/cNCnNDyRQ3RVUB3FhYOJJpdegC2MoiJAYDd34nIHQBG127Ag12jqKlDGaCRAAuPEZgazm3CsrZPmj9vVCAq2Cd9b2ex94v5BqG9MqoUVQAAAAASUVORK5CYII=]]></CachedImage>" },
             { "CreateNewSmallImage", "" },
@@ -249,8 +249,8 @@ internal static partial class ExportsDefinitions0
             { "PaletteImage", "" },
             { "PaletteImageResourcePath", null },
             { "UserCreatable", false },
-            { "UserAddable", @UserAddableState.NotSpecified },
-            { "UserCreatableAtReadiness", @CodeReadiness.Tested },
+            { "UserAddable", UserAddableState.NotSpecified },
+            { "UserCreatableAtReadiness", CodeReadiness.Tested },
             { "CreateNewCommandParent", null },
             { "ProvidesOverlayHelp", false },
             { "Localizable", true },
