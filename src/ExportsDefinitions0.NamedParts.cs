@@ -1,8 +1,6 @@
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Primitives;
-using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using NationalInstruments.Core;
 using NationalInstruments.Shell;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections;
-using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Primitives;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Primitives;
-using NationalInstruments;
 using NationalInstruments.Core;
 
 

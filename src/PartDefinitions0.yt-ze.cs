@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Primitives;
-using System.Runtime.CompilerServices;
 
 public static partial class PartDefinitions0 
 {

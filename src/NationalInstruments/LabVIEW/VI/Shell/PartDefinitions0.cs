@@ -1,10 +1,6 @@
 using System.Collections.Generic;
-using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Primitives;
-using System.Resources;
-using System.Runtime.CompilerServices;
 
-#pragma warning disable 1591, 0169, 0414
 namespace NationalInstruments.LabVIEW.VI.Shell
 {
 	public static partial class PartDefinitions0
