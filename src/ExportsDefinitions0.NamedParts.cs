@@ -274,7 +274,7 @@ internal static partial class ExportsDefinitions0
 
     /// <summary>
     /// This is the same compiler-service interface list as the other compiler factories, bound to
-    /// UdrClass by model definition type. The four compiler factories differ only in their binding
+    /// UdrClass by model definition type. The five compiler factories differ only in their binding
     /// key and value.
     /// </summary>
     internal static IEnumerable<ExportDefinition> GetUdrClassCompilerServiceFactoryExports(ComposablePartDefinition partDefinition)

@@ -20,7 +20,7 @@ public static unsafe partial class PartDefinitions0
    public static ComposablePartDefinition lf()
    {
 	// The "PartType" values rise across the entries but are not contiguous. For example, this one
-	// is 33554985 and the one at 37 is 33554991. Each value is fixed to its own entry, so do not
+	// is 33554985 and the one in lk is 33554991. Each value is fixed to its own entry, so do not
 	// renumber them or close the gaps.
 	return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554985), IntPtr.Zero, (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.akv);
    }
@@ -34,7 +34,7 @@ public static unsafe partial class PartDefinitions0
    }
    public static ComposablePartDefinition li()
    {
-	// Only this entry and the ones at 169 and 241 carry a nested "Metadata" dictionary holding
+	// Only this entry and the ones in mr and nj carry a nested "Metadata" dictionary holding
 	// CreationPolicy.Shared. The host reads the sharing policy from this key, so dropping it
 	// changes how many instances of the part may exist.
 	return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", CreationPolicy.Shared), "PartType", 33554988), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)&ImportsDefinitions0.bag, (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)&ExportsDefinitions0.aky);
